@@ -20,6 +20,9 @@ namespace VallaNex
                 string line;
 
                 line = Console.ReadLine();
+                // The end of input, where a new group would start, ends the program.
+                if (line == null)
+                    return;
                 nonStop[size] = int.Parse(line);
 
                 while (nonStop[size] > 0)

@@ -1,0 +1,26 @@
+using System;
+using System.IO;
+using System.Reflection;
+using Xunit;
+
+namespace VallaNex.Tests
+{
+    public class ProgramTests
+    {
+        // Runs the program's own Main on the given input lines and returns its output lines.
+        static string[] Run(params string[] input)
+        {
+            StringWriter output = new StringWriter();
+            Console.SetIn(new StringReader(string.Join("\n", input) + "\n"));
+            Console.SetOut(output);
+            Assembly.Load("VallaNex").EntryPoint.Invoke(null, new object[] { new string[0] });
+            return output.ToString().Split(Environment.NewLine, StringSplitOptions.RemoveEmptyEntries);
+        }
+
+        [Fact]
+        public void PrintsEachBatchOfEachGroupUntilEndOfInput()
+        {
+            Assert.Equal(new[] { "90.711", "81.711" }, Run("1", "50 50 20", "-1", "1", "90 10 1", "0"));
+        }
+    }
+}
