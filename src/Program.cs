@@ -82,9 +82,8 @@ namespace VallaNex
                             dist2 = 100000;
 
                         dist3 = (Pyth(x[prev], y[prev], x[prev + 1], y[prev + 1])) / 2.0 + 10 + dist1;
-                        // Skipping point prev costs its penalty. On a tie, neither sum is added,
-                        // but prev still moves forward.
-                        if (dist3 < dist2)
+                        // Skipping point prev costs its penalty. On a tie, the point is visited.
+                        if (dist3 <= dist2)
                             shortest += dist1;
                         else if (dist3 > dist2)
                         {

@@ -22,5 +22,12 @@ namespace VallaNex.Tests
         {
             Assert.Equal(new[] { "90.711", "81.711" }, Run("1", "50 50 20", "-1", "1", "90 10 1", "0"));
         }
+
+        [Fact]
+        public void VisitsThePointWhenVisitingAndSkippingTie()
+        {
+            // From (0,0), visiting (6,8) then going to (12,16) and skipping (6,8) both cost 30.
+            Assert.Equal(new[] { "100.765" }, Run("2", "6 8 10", "12 16 10", "0"));
+        }
     }
 }
