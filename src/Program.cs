@@ -54,15 +54,15 @@ namespace VallaNex
                     line = Console.ReadLine();
                     nonStop[size] = int.Parse(line);
                 }
-                // The value 3000 marks the slot after the last batch, because the count that ended
-                // reading was 0 or less.
-                nonStop[size] = 3000;
+                // The value 0 marks the slot after the last batch, because every batch's count is
+                // above 0.
+                nonStop[size] = 0;
                 prev = 0;
                 size = 0;
                 double current, time, time2, stime1, stime2;
                 double dist1, dist2, dist3;
                 int x1, y1;
-                while (nonStop[size] != 3000)
+                while (nonStop[size] != 0)
                 {
                     shortest = 0;
                     x1 = 0; y1 = 0;
