@@ -59,7 +59,6 @@ namespace VallaNex
                 nonStop[size] = 0;
                 prev = 0;
                 size = 0;
-                double current, time, time2, stime1, stime2;
                 double dist1, dist2, dist3;
                 int x1, y1;
                 while (nonStop[size] != 0)
@@ -85,7 +84,7 @@ namespace VallaNex
                         // Skipping point prev costs its penalty. On a tie, the point is visited.
                         if (dist3 <= dist2)
                             shortest += dist1;
-                        else if (dist3 > dist2)
+                        else
                         {
                             prev++;
                             shortest += dist2;
