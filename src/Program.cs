@@ -11,7 +11,7 @@ namespace VallaNex
                 int[] nonStop = new int[5000];
                 int[] x = new int[10000];
                 int[] y = new int[10000];
-                int[] speed = new int[10000];
+                int[] penalty = new int[10000];
 
                 int size = 0;
                 int prev = 0;
@@ -32,7 +32,7 @@ namespace VallaNex
                         line = Console.ReadLine();
                         x[prev] = int.Parse(line.Split(' ')[0]);
                         y[prev] = int.Parse(line.Split(' ')[1]);
-                        speed[prev] = int.Parse(line.Split(' ')[2]);
+                        penalty[prev] = int.Parse(line.Split(' ')[2]);
                         prev++;
                     }
                     // Each batch ends with three marker points: (100,100), then (500,500) as the
@@ -40,15 +40,15 @@ namespace VallaNex
                     // (500,500), and the skip scan stops at (0,0).
                     x[prev] = 100;
                     y[prev] = 100;
-                    speed[prev] = 0;
+                    penalty[prev] = 0;
                     prev++;
                     x[prev] = 500;
                     y[prev] = 500;
-                    speed[prev] = 0;
+                    penalty[prev] = 0;
                     prev++;
                     x[prev] = 0;
                     y[prev] = 0;
-                    speed[prev] = 0;
+                    penalty[prev] = 0;
                     prev++;
                     size++;
                     line = Console.ReadLine();
@@ -76,7 +76,7 @@ namespace VallaNex
                         // The next point may not be the goal. If it were, skipping to it would
                         // leave the goal loop, so the value 100000 rules that choice out.
                         if (y[prev + 1] != 500 || x[prev + 1] != 500)
-                            dist2 = (Pyth(x1, y1, x[prev + 1], y[prev + 1])) / 2.0 + 10 + speed[prev];
+                            dist2 = (Pyth(x1, y1, x[prev + 1], y[prev + 1])) / 2.0 + 10 + penalty[prev];
                         else
                             dist2 = 100000;
 
