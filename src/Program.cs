@@ -8,7 +8,7 @@ namespace VallaNex
         {
             while (true)
             {
-                int[] nonStop = new int[5000];
+                int[] counts = new int[5000];
                 int[] x = new int[10000];
                 int[] y = new int[10000];
                 int[] penalty = new int[10000];
@@ -23,11 +23,11 @@ namespace VallaNex
                 // The end of input, where a new group would start, ends the program.
                 if (line == null)
                     return;
-                nonStop[size] = int.Parse(line);
+                counts[size] = int.Parse(line);
 
-                while (nonStop[size] > 0)
+                while (counts[size] > 0)
                 {
-                    for (int i = 0; i < nonStop[size]; i++)
+                    for (int i = 0; i < counts[size]; i++)
                     {
                         line = Console.ReadLine();
                         x[prev] = int.Parse(line.Split(' ')[0]);
@@ -52,16 +52,16 @@ namespace VallaNex
                     prev++;
                     size++;
                     line = Console.ReadLine();
-                    nonStop[size] = int.Parse(line);
+                    counts[size] = int.Parse(line);
                 }
                 // The value 0 marks the slot after the last batch, because every batch's count is
                 // above 0.
-                nonStop[size] = 0;
+                counts[size] = 0;
                 prev = 0;
                 size = 0;
                 double dist1, dist2, dist3;
                 int x1, y1;
-                while (nonStop[size] != 0)
+                while (counts[size] != 0)
                 {
                     shortest = 0;
                     x1 = 0; y1 = 0;
