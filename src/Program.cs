@@ -13,8 +13,8 @@ namespace VallaNex
                 int[] y = new int[10000];
                 int[] penalty = new int[10000];
 
-                int size = 0;
-                int prev = 0;
+                int batch = 0;
+                int point = 0;
                 double shortest;
 
                 string line;
@@ -23,87 +23,87 @@ namespace VallaNex
                 // The end of input, where a new group would start, ends the program.
                 if (line == null)
                     return;
-                counts[size] = int.Parse(line);
+                counts[batch] = int.Parse(line);
 
-                while (counts[size] > 0)
+                while (counts[batch] > 0)
                 {
-                    for (int i = 0; i < counts[size]; i++)
+                    for (int i = 0; i < counts[batch]; i++)
                     {
                         line = Console.ReadLine();
-                        x[prev] = int.Parse(line.Split(' ')[0]);
-                        y[prev] = int.Parse(line.Split(' ')[1]);
-                        penalty[prev] = int.Parse(line.Split(' ')[2]);
-                        prev++;
+                        x[point] = int.Parse(line.Split(' ')[0]);
+                        y[point] = int.Parse(line.Split(' ')[1]);
+                        penalty[point] = int.Parse(line.Split(' ')[2]);
+                        point++;
                     }
                     // Each batch ends with three marker points: (100,100), then (500,500) as the
                     // goal, then (0,0) as the end of the batch. The travel loop stops at
                     // (500,500), and the skip scan stops at (0,0).
-                    x[prev] = 100;
-                    y[prev] = 100;
-                    penalty[prev] = 0;
-                    prev++;
-                    x[prev] = 500;
-                    y[prev] = 500;
-                    penalty[prev] = 0;
-                    prev++;
-                    x[prev] = 0;
-                    y[prev] = 0;
-                    penalty[prev] = 0;
-                    prev++;
-                    size++;
+                    x[point] = 100;
+                    y[point] = 100;
+                    penalty[point] = 0;
+                    point++;
+                    x[point] = 500;
+                    y[point] = 500;
+                    penalty[point] = 0;
+                    point++;
+                    x[point] = 0;
+                    y[point] = 0;
+                    penalty[point] = 0;
+                    point++;
+                    batch++;
                     line = Console.ReadLine();
-                    counts[size] = int.Parse(line);
+                    counts[batch] = int.Parse(line);
                 }
                 // The value 0 marks the slot after the last batch, because every batch's count is
                 // above 0.
-                counts[size] = 0;
-                prev = 0;
-                size = 0;
+                counts[batch] = 0;
+                point = 0;
+                batch = 0;
                 double dist1, dist2, dist3;
                 int x1, y1;
-                while (counts[size] != 0)
+                while (counts[batch] != 0)
                 {
                     shortest = 0;
                     x1 = 0; y1 = 0;
-                    while (y[prev] != 500 || x[prev] != 500)
+                    while (y[point] != 500 || x[point] != 500)
                     {
 
                         // The travel time is the distance divided by 2, plus 10 for the stop. For
                         // example, going from (0,0) to (6,8) gives 10/2+10=15.
-                        dist1 = (Pyth(x1, y1, x[prev], y[prev])) / 2.0 + 10;
+                        dist1 = (Pyth(x1, y1, x[point], y[point])) / 2.0 + 10;
 
 
                         // The next point may not be the goal. If it were, skipping to it would
                         // leave the goal loop, so the value 100000 rules that choice out.
-                        if (y[prev + 1] != 500 || x[prev + 1] != 500)
-                            dist2 = (Pyth(x1, y1, x[prev + 1], y[prev + 1])) / 2.0 + 10 + penalty[prev];
+                        if (y[point + 1] != 500 || x[point + 1] != 500)
+                            dist2 = (Pyth(x1, y1, x[point + 1], y[point + 1])) / 2.0 + 10 + penalty[point];
                         else
                             dist2 = 100000;
 
-                        dist3 = (Pyth(x[prev], y[prev], x[prev + 1], y[prev + 1])) / 2.0 + 10 + dist1;
-                        // Skipping point prev costs its penalty. On a tie, the point is visited.
+                        dist3 = (Pyth(x[point], y[point], x[point + 1], y[point + 1])) / 2.0 + 10 + dist1;
+                        // Skipping the point costs its penalty. On a tie, the point is visited.
                         if (dist3 <= dist2)
                             shortest += dist1;
                         else
                         {
-                            prev++;
+                            point++;
                             shortest += dist2;
                         }
 
 
-                        x1 = x[prev];
-                        y1 = y[prev];
-                        prev++;
+                        x1 = x[point];
+                        y1 = y[point];
+                        point++;
                     }
                     shortest = Math.Round(shortest, 3);
                     Console.WriteLine(shortest); 
-                    size++;
+                    batch++;
                     // This steps over the goal marker, then scans to the (0,0) end marker and
                     // moves past it to the next batch.
-                    prev+=1;
-                    while (x[prev] != 0 || y[prev] != 0)
-                        prev++;
-                    prev++;
+                    point+=1;
+                    while (x[point] != 0 || y[point] != 0)
+                        point++;
+                    point++;
                 }
             }
         }
